@@ -6,7 +6,6 @@ using Unity.VisualScripting;
 
 namespace Unity.VisualScripting.Generated.Aot
 {
-    [Preserve]
     public partial class AotStubs
     {
         /// <summary>

@@ -7,7 +7,7 @@ using UnityEngine.Scripting;
     /// disappear along with the stubs.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method needs its own Preserve attribute. The attribute on the class alone does not
