@@ -17,21 +17,21 @@ namespace Unity.VisualScripting.Generated.Aot
         UnityEngine.Object c1 = default(UnityEngine.Object);
         // The result needs a local because C# rejects a bare comparison as a statement. The value
         // is never read, which is why warning 219 is disabled around the file.
-        bool g__opEqualityResult4;
+        bool result;
         // This comparison binds to Object's overloaded ==, so the stripper sees a real reference
         // to op_Equality. With both operands null it returns true. Only the reference matters, not
         // the value.
-        g__opEqualityResult4 = c0 == c1;
+        result = c0 == c1;
         // Constructing the invoker with these exact type arguments makes the ahead-of-time
         // compiler emit this generic instantiation. A graph reaching the operator through
         // reflection could not create that instantiation at runtime on an AOT platform.
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
         // This calls the typed two-operand form, so that invocation path is compiled for the
         // Object, Object, Boolean instantiation and not only the constructor.
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
+        invoker.Invoke(null, c0, c1);
         // The call with no operands binds to a different Invoke form than the one above. It is
         // referenced too, so that path survives stripping as well.
-        __staticFunctionInvoker5.Invoke(null);
+        invoker.Invoke(null);
       }
     }
 
@@ -46,16 +46,16 @@ namespace Unity.VisualScripting.Generated.Aot
         // other. Graphs that test != need this stub in its own right.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
+        bool result;
         // With both operands null, != yields false. As with ==, the stub exists for the reference,
         // not for this value.
-        g__opInequalityResult4 = c0 != c1;
+        result = c0 != c1;
         // This is the same three-argument instantiation as the equality stub, so the invoker type
         // is kept twice. That is harmless, because each stub must stand alone if others are
         // removed.
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -68,19 +68,19 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // A single operand is enough, because the truth test is a one-argument conversion.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
+        bool result;
         // The explicit (bool) cast binds to Object's implicit bool conversion, compiled as
         // op_Implicit. It returns false for a null or destroyed object, which is why graphs use it
         // as an existence check.
-        g__testCastToBool4 = (bool)c0;
+        result = (bool)c0;
         // With one operand the invoker takes two type arguments instead of three. That makes it a
         // different generic instantiation from the equality stubs, so it needs its own reference.
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
         // This exercises the one-operand typed form for the Object, Boolean instantiation.
-        __staticFunctionInvoker5.Invoke(null, c0);
+        invoker.Invoke(null, c0);
         // The operand-free call is referenced for the same reason as in the equality stubs: its
         // overload must also be compiled.
-        __staticFunctionInvoker5.Invoke(null);
+        invoker.Invoke(null);
       }
     }
 
@@ -95,13 +95,13 @@ namespace Unity.VisualScripting.Generated.Aot
         // BoxCollider one under a second name.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
+        bool result;
         // Unity's == treats a destroyed object as equal to null, which is why graphs compare
         // components through the operator rather than by reference.
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -116,11 +116,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Object's != and not reference inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -134,13 +134,13 @@ namespace Unity.VisualScripting.Generated.Aot
         // ConstantForce gets the same truth-test stub as the other components. The conversion
         // referenced is still Object's, since ConstantForce declares none of its own.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
+        bool result;
         // A null Object converts to false here without throwing, so the stub cannot fail on its
         // default operand.
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -155,11 +155,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // class.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -174,11 +174,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // a graph may use either operator.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -192,13 +192,13 @@ namespace Unity.VisualScripting.Generated.Aot
         // Joint stubs cover the base type, and the concrete joints below get their own stubs even
         // though every one of them binds to the same Object operators.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
+        bool result;
         // The cast is written explicitly so the call is an operator reference the stripper can
         // see, rather than an implicit conversion hidden inside a condition.
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -213,11 +213,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // here.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -232,11 +232,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // types.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -249,11 +249,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // HingeJoint's truth test is Object's conversion, kept under the HingeJoint stub name.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -267,11 +267,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Both operands start as default, so this comparison is null against null.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -286,11 +286,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // used.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -304,11 +304,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // SpringJoint's existence check binds to the same op_Implicit as every other component
         // here.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -323,11 +323,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // equality stubs.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -342,11 +342,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // springs.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -359,11 +359,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // FixedJoint truth test. The default operand converts to false.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -378,11 +378,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // apart from its name.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -396,11 +396,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // FixedJoint inequality, bound to Object's != like the rest.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -413,11 +413,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // CharacterJoint truth test, bound to Object's conversion to bool.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -432,11 +432,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // through Object's operator.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -450,11 +450,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CharacterJoint inequality. Both operands are null, so the result is false.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -467,11 +467,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // ConfigurableJoint truth test, which references Object's implicit conversion.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -486,11 +486,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // instantiation.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -504,11 +504,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // ConfigurableJoint inequality, the last 3D physics component in this group.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -523,17 +523,17 @@ namespace Unity.VisualScripting.Generated.Aot
         // The operand is typed as RaycastHit2D itself, since the bool conversion is declared on
         // the struct and is not Object's.
         UnityEngine.RaycastHit2D c0 = default(UnityEngine.RaycastHit2D);
-        bool g__testCastToBool4;
+        bool result;
         // RaycastHit2D converts to true only when it has a collider, so the default value here
         // converts to false.
-        g__testCastToBool4 = (bool)c0;
+        result = (bool)c0;
         // Value-type arguments get their own AOT code instead of sharing the reference-type body,
         // so this instantiation is kept apart from the Object-based ones.
-        StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(default(System.Reflection.MethodInfo));
+        StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.RaycastHit2D, System.Boolean>(default(System.Reflection.MethodInfo));
         // The struct is boxed or passed by value according to the invoker's signature. Either way,
         // this call keeps that path compiled for RaycastHit2D.
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -546,11 +546,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // Rigidbody2D's truth test uses Object's conversion, unlike RaycastHit2D above.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -565,11 +565,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // components.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -583,11 +583,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Rigidbody2D inequality is kept separately from equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -600,11 +600,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // Collider2D's base-type truth test. The concrete 2D colliders below each get their own.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -618,11 +618,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Collider2D equality, bound to Object's operator.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -636,11 +636,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Collider2D inequality. Two null operands give false.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -653,11 +653,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // CustomCollider2D truth test, bound to Object's conversion to bool.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -672,11 +672,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // stub name.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -690,11 +690,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CustomCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -707,11 +707,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // CircleCollider2D truth test. A null or destroyed collider converts to false.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -725,11 +725,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CircleCollider2D equality, bound to Object's op_Equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -743,11 +743,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CircleCollider2D inequality, bound to Object's op_Inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -760,11 +760,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // CapsuleCollider2D truth test.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -779,11 +779,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // stubs.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -797,11 +797,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CapsuleCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -814,11 +814,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // EdgeCollider2D truth test, bound to Object's conversion.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -832,11 +832,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // EdgeCollider2D equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -850,11 +850,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // EdgeCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -868,11 +868,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // BoxCollider2D truth test. It is separate from the 3D BoxCollider stubs, though both bind
         // to the same Object operators.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -886,11 +886,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // BoxCollider2D equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -904,11 +904,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // BoxCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -921,11 +921,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // PolygonCollider2D truth test.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -939,11 +939,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // PolygonCollider2D equality, bound to Object's ==.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -957,11 +957,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // PolygonCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -974,11 +974,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // CompositeCollider2D truth test.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -992,11 +992,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CompositeCollider2D equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -1010,11 +1010,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // CompositeCollider2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -1027,11 +1027,11 @@ namespace Unity.VisualScripting.Generated.Aot
       {
         // Joint2D base-type truth test, bound to Object's conversion like the 3D Joint stub.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
 
@@ -1045,11 +1045,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Joint2D equality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opEqualityResult4;
-        g__opEqualityResult4 = c0 == c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 == c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -1063,11 +1063,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // Joint2D inequality.
         UnityEngine.Object c0 = default(UnityEngine.Object);
         UnityEngine.Object c1 = default(UnityEngine.Object);
-        bool g__opInequalityResult4;
-        g__opInequalityResult4 = c0 != c1;
-        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0, c1);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = c0 != c1;
+        StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0, c1);
+        invoker.Invoke(null);
       }
     }
 
@@ -1081,11 +1081,11 @@ namespace Unity.VisualScripting.Generated.Aot
         // AnchoredJoint2D truth test. Only the conversion is stubbed here, so its equality and
         // inequality operators rely on no stub in this class.
         UnityEngine.Object c0 = default(UnityEngine.Object);
-        bool g__testCastToBool4;
-        g__testCastToBool4 = (bool)c0;
-        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> __staticFunctionInvoker5 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
-        __staticFunctionInvoker5.Invoke(null, c0);
-        __staticFunctionInvoker5.Invoke(null);
+        bool result;
+        result = (bool)c0;
+        StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
+        invoker.Invoke(null, c0);
+        invoker.Invoke(null);
       }
     }
   }
