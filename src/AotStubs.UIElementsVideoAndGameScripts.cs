@@ -30,13 +30,13 @@ namespace Unity.VisualScripting.Generated.Aot
 			// UnityEngine.Object. UIDocument and the other component types inherit that operator
 			// rather than declare their own, so keeping it here keeps the operator they use. With
 			// both sides null, Unity's inequality gives false.
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
 			// The invoker type is closed over UnityEngine.Object twice and bool, so an
 			// ahead-of-time build must emit native code for this exact generic shape. Visual
 			// Scripting needs that shape to reach a two-argument static operator at runtime. If
 			// this line is removed, a graph node that compares two of these objects can fail in a
 			// build even though it works in the editor.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UIElements.StyleSheet,System.Boolean)
@@ -50,11 +50,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// uses as a truth test. With arg0 null the result is false. Unity's conversion also
 			// reports false for an object that has been destroyed, so a graph can test for that
 			// case without comparing to null.
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
+			bool result = (bool)(arg0 as UnityEngine.Object);
 			// This uses the one-argument invoker shape, an object in and a bool out, which is a
 			// different generic instantiation from the comparison stubs. It has to be named
 			// separately so that it is generated ahead of time.
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UIElements.StyleSheet,UnityEngine.Object)
@@ -68,11 +68,11 @@ namespace Unity.VisualScripting.Generated.Aot
 			// This binds to UnityEngine.Object's equality operator, which treats a destroyed
 			// object as equal to null. With both sides null, as here, the result is true.
 			// Reference equality on plain object would not run that check, so the cast must stay.
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
 			// This is the same two-argument invoker shape as in the inequality stub. Each operator
 			// gets its own method, so removing one type's method can strip only that type's
 			// operator, even though the instantiation is shared.
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UIElements.StyleSheet,UnityEngine.Object)
@@ -83,8 +83,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// linker from removing the method, and so also what it references.
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UIElements.ThemeStyleSheet,System.Boolean)
@@ -94,8 +94,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// ThemeStyleSheet gets the same three stubs as StyleSheet. Each type a graph uses
 			// needs its own entries.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UIElements.ThemeStyleSheet,UnityEngine.Object)
@@ -106,8 +106,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// other equality stubs. Only the method name ties it to ThemeStyleSheet.
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UIElements.ThemeStyleSheet,UnityEngine.Object)
@@ -116,8 +116,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UIElements.PanelTextSettings,System.Boolean)
@@ -127,8 +127,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// PanelTextSettings truth test. The rule is the same as for the other conversions: a
 			// null or destroyed object gives false.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UIElements.PanelTextSettings,UnityEngine.Object)
@@ -137,8 +137,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UIElements.PanelTextSettings,UnityEngine.Object)
@@ -147,8 +147,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UIElements.VisualTreeAsset,System.Boolean)
@@ -157,8 +157,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// VisualTreeAsset truth test. A null asset gives false.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UIElements.VisualTreeAsset,UnityEngine.Object)
@@ -167,8 +167,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UIElements.VisualTreeAsset,UnityEngine.Object)
@@ -177,8 +177,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.WheelCollider,System.Boolean)
@@ -188,8 +188,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// WheelCollider is a physics component. Its truth test relies on the same inherited
 			// conversion.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.WheelCollider,UnityEngine.Object)
@@ -198,8 +198,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.WheelCollider,UnityEngine.Object)
@@ -208,8 +208,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.Video.VideoClip,System.Boolean)
@@ -219,8 +219,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// A VideoClip asset is kept the same way as a scene component, since both derive from
 			// UnityEngine.Object.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.Video.VideoClip,UnityEngine.Object)
@@ -229,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.Video.VideoClip,UnityEngine.Object)
@@ -239,8 +239,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.Video.VideoPlayer,System.Boolean)
@@ -249,8 +249,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// VideoPlayer truth test. A destroyed player gives false, just as a null one does.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.Video.VideoPlayer,UnityEngine.Object)
@@ -259,8 +259,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.Video.VideoPlayer,UnityEngine.Object)
@@ -269,8 +269,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.WindZone,System.Boolean)
@@ -279,8 +279,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// WindZone truth test, built the same way.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.WindZone,UnityEngine.Object)
@@ -289,8 +289,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.WindZone,UnityEngine.Object)
@@ -299,8 +299,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(gameplay,System.Boolean)
@@ -310,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// gameplay is one of the game's own script types. Its stubs follow the same pattern as
 			// the engine types and depend on it deriving from UnityEngine.Object.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(gameplay,UnityEngine.Object)
@@ -320,8 +320,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(gameplay,UnityEngine.Object)
@@ -330,8 +330,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(NewBehaviourScript,System.Boolean)
@@ -341,8 +341,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// NewBehaviourScript stubs. The name is used as it stands, and the three operators are
 			// kept like the others.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(NewBehaviourScript,UnityEngine.Object)
@@ -351,8 +351,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(NewBehaviourScript,UnityEngine.Object)
@@ -361,8 +361,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(SkyboxCamera,System.Boolean)
@@ -371,8 +371,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// SkyboxCamera truth test for the game's own component.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(SkyboxCamera,UnityEngine.Object)
@@ -381,8 +381,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(SkyboxCamera,UnityEngine.Object)
@@ -391,8 +391,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(ScreenSpacePlacement,System.Boolean)
@@ -401,8 +401,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// ScreenSpacePlacement truth test. A null operand gives false.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(ScreenSpacePlacement,UnityEngine.Object)
@@ -411,8 +411,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(ScreenSpacePlacement,UnityEngine.Object)
@@ -421,8 +421,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(KeepFrameFeature,System.Boolean)
@@ -432,8 +432,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// KeepFrameFeature is a rendering-side type. It is still compared through
 			// UnityEngine.Object's operators.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(KeepFrameFeature,UnityEngine.Object)
@@ -442,8 +442,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(KeepFrameFeature,UnityEngine.Object)
@@ -452,8 +452,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(AutoLoadPipelineAsset,System.Boolean)
@@ -462,8 +462,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// AutoLoadPipelineAsset truth test, built the same way as the other asset types.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(AutoLoadPipelineAsset,UnityEngine.Object)
@@ -472,8 +472,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(AutoLoadPipelineAsset,UnityEngine.Object)
@@ -482,8 +482,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(FirstPersonController,System.Boolean)
@@ -493,8 +493,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// FirstPersonController truth test. A graph that checks whether the player controller
 			// still exists relies on this conversion being kept.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(FirstPersonController,UnityEngine.Object)
@@ -504,8 +504,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Two null operands compare equal, which gives true.
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(FirstPersonController,UnityEngine.Object)
@@ -514,8 +514,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(MainCameraMove,System.Boolean)
@@ -524,8 +524,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// MainCameraMove truth test.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(MainCameraMove,UnityEngine.Object)
@@ -534,8 +534,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(MainCameraMove,UnityEngine.Object)
@@ -544,8 +544,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(Parallax,System.Boolean)
@@ -554,8 +554,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// Parallax truth test.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(Parallax,UnityEngine.Object)
@@ -564,8 +564,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(Parallax,UnityEngine.Object)
@@ -574,8 +574,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UI.Button,System.Boolean)
@@ -584,8 +584,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// UnityEngine.UI.Button truth test. UI components share the inherited operator.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UI.Button,UnityEngine.Object)
@@ -594,8 +594,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UI.Button,UnityEngine.Object)
@@ -604,8 +604,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opImplicit(UnityEngine.UI.Dropdown,System.Boolean)
@@ -614,8 +614,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			// UnityEngine.UI.Dropdown truth test. This is the last type in this part of the stubs.
 			object arg0 = null;
-			bool temp1 = (bool)(arg0 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0); temp2.Invoke(null);
+			bool result = (bool)(arg0 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0); invoker.Invoke(null);
 		}
 
 		// support for opEquality(UnityEngine.UI.Dropdown,UnityEngine.Object)
@@ -624,8 +624,8 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) == (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 
 		// support for opInequality(UnityEngine.UI.Dropdown,UnityEngine.Object)
@@ -636,8 +636,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the two-argument shape, as in every comparison stub.
 			object arg0 = null;
 			object arg1 = null;
-			bool temp1 = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
-			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> temp2 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); temp2.Invoke(null, (object)arg0, (object)arg1); temp2.Invoke(null);
+			bool result = (arg0 as UnityEngine.Object) != (arg1 as UnityEngine.Object);
+			StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null); invoker.Invoke(null, arg0, arg1); invoker.Invoke(null);
 		}
 	}
 }
