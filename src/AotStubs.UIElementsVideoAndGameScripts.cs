@@ -9,9 +9,6 @@ using UnityEngine.UIElements;
 using UnityEngine.Video;
 using Unity.VisualScripting;
 #pragma warning disable 105
-using g = UnityEngine.GUILayout;
-using e = UnityEngine.Event;
-using x = UnityEngine.GUILayoutOption;
 
 namespace Unity.VisualScripting.Generated.Aot
 {

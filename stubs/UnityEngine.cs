@@ -51,10 +51,6 @@ namespace UnityEngine
     public class TargetJoint2D : Object { }
     public class WebCamTexture : Object { }
     public class WheelJoint2D : Object { }
-
-    public class GUILayout { }
-    public class Event { }
-    public class GUILayoutOption { }
 }
 
 namespace UnityEngine.Audio
