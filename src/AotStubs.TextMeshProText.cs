@@ -25,10 +25,10 @@ namespace Unity.VisualScripting.Generated.Aot
             // Constructing the invoker with these exact type arguments is what gets its generic
             // code generated ahead of time; a different arity or argument type would leave the
             // reflection path missing.
-            var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn0.Invoke(null, arg0, arg1);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
             // Both Invoke overloads are referenced so each is compiled.
-            fn0.Invoke(null);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -37,9 +37,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn0.Invoke(null, arg0, arg1);
-            fn0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -49,9 +49,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Names the bool conversion of UnityEngine.Object so truth tests on text objects
             // survive trimming.
             var result = (bool)arg0;
-            var fn0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            fn0.Invoke(null, arg0);
-            fn0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -60,9 +60,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 == arg1;
-            var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn0.Invoke(null, arg0, arg1);
-            fn0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -71,9 +71,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = default(UnityEngine.Object);
             UnityEngine.Object arg1 = default(UnityEngine.Object);
             var result = arg0 != arg1;
-            var fn0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            fn0.Invoke(null, arg0, arg1);
-            fn0.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
     }
